@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bralerio.UWP.PortalPracownika20.Aplikacja.Code;
 
 namespace Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20
 {
