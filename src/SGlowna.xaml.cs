@@ -11,6 +11,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja
 {
     public sealed partial class SGlowna : Page
     {
+        public SGlowna()
+        {
+            this.InitializeComponent();
+        }
+
         private void GdyLoaded(object sender, RoutedEventArgs e)
         {
             // Registers this page's inner frame with the app before any module page is navigated

@@ -75,5 +75,14 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Testy
             Assert.Equal(5m, new KonwerterDecymalny().UstawMinimalnaWartosc(5).ConvertBack("x", typeof(decimal), null, null));
         }
 
+        [Fact]
+        public void KonwerterDecymalnyBezLimituCyfrPrzedPrzecinkiemPrzepuszczaWartosc()
+        {
+            // PoleDecymalne always passes its limit on, null when the field sets none.
+            var konwerter = new KonwerterDecymalny().UstawMiejscPoPrzecinku(2).UstawMiejscPrzedPrzecinkiem(null);
+            Assert.Equal("12.5", konwerter.Convert(12.5m, typeof(string), null, null));
+            Assert.Equal(12.5m, konwerter.ConvertBack("12,5", typeof(decimal), null, null));
+            Assert.Equal(12.5m, new KonwerterDecymalny().UstawMiejscPoPrzecinku(1).UstawMiejscPrzedPrzecinkiem(1).ConvertBack("12,5", typeof(decimal), null, null));
+        }
     }
 }

@@ -41,6 +41,20 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Kontrolki
             SelectAll();
         }
 
+        /// <summary>
+        /// Raised when the user leaves the box after changing the hours.
+        /// </summary>
+        public event RoutedEventHandler GodzinyZmienione;
+
+        protected override void OnLostFocus(RoutedEventArgs e)
+        {
+            base.OnLostFocus(e);
+            var poprzednie = Godziny;
+            Godziny = (TimeSpan)new KonwerterGodzin().ConvertBack(Text, typeof(TimeSpan), null, null);
+            if (Godziny != poprzednie)
+                GodzinyZmienione?.Invoke(this, e);
+        }
+
         public TimeSpan Godziny
         {
             get { return (TimeSpan)GetValue(GodzinyWlasciwosc); }

@@ -39,6 +39,20 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Kontrolki
             SelectAll();
         }
 
+        /// <summary>
+        /// Raised when the user leaves the box after changing the time.
+        /// </summary>
+        public event RoutedEventHandler GodzinaZmieniona;
+
+        protected override void OnLostFocus(RoutedEventArgs e)
+        {
+            base.OnLostFocus(e);
+            var poprzednia = Godzina;
+            Godzina = (TimeSpan?)new KonwerterGodziny().ConvertBack(Text, typeof(TimeSpan?), null, null);
+            if (Godzina != poprzednia)
+                GodzinaZmieniona?.Invoke(this, e);
+        }
+
         public TimeSpan? Godzina
         {
             get { return (TimeSpan?)GetValue(GodzinaWlasciwosc); }

@@ -41,8 +41,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Konwertery
         public int? MiejscPrzedPrzecinkiem
         {
             get => _miejscPrzedPrzecinkiem;
-            // A value of 1 or less is stored as 0, not null.
-            set => _miejscPrzedPrzecinkiem = value > 1 ? value : 0;
+            // A value of 1 or less, or null, stores null: no limit on the integer digits.
+            set => _miejscPrzedPrzecinkiem = value > 1 ? value : null;
         }
 
         public object Convert(object value, Type targetType, object parameter, string language)

@@ -1,6 +1,5 @@
 using Bralerio.UWP.PortalPracownika20.Aplikacja.KlientUslugiPortaluPracownika20;
 using Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien;
-using Bralerio.UWP.PortalPracownika20.Aplikacja.Uklad;
 using Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20;
 using System;
 using System.Diagnostics;
@@ -18,6 +17,10 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrBezpieczenstwa {
     private bool _czyTrwaOperacja;
     private bool _czyZmianaHasla;
     private HelloOdpowiedz _hello;      // Usługa udostępnia własności, które przykrywamy do zmiennej jako wystarczające dla bieżącego przemieszczania się ramki. Inna usługa może ich wymagać.
+
+    public SZaloguj() {
+      this.InitializeComponent();
+    }
 
     private void SZaloguj_PreviewKeyDown(object sender, KeyRoutedEventArgs e) {
       if(e.Key == VirtualKey.Enter) {

@@ -38,6 +38,15 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrKodow
         }
 
         /// <summary>
+        /// Konstruktor dla wskazanego rodzaju kodów
+        /// </summary>
+        public OWybierzKod(Int32 pNumer)
+            : this()
+        {
+            _numer = pNumer;
+        }
+
+        /// <summary>
         /// Opis wybranego kodu
         /// </summary>
         public String Opis

@@ -7,11 +7,16 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien
     /// </summary>
     public sealed partial class SUstawieniaPolaczenia : Windows.UI.Xaml.Controls.Page
     {
+        public SUstawieniaPolaczenia()
+        {
+            this.InitializeComponent();
+        }
+
         private void SUstawieniaLoaded(object sender, Windows.UI.Xaml.RoutedEventArgs e)
         {
-            _adres.Text = global::Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien.UstawieniaPolaczenia.Aktualne.Adres;
-            _haslo.Password = global::Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien.UstawieniaPolaczenia.Aktualne.Haslo;
-            _uzytkownik.Text = global::Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien.UstawieniaPolaczenia.Aktualne.Uzytkownik;
+            _adres.Text = global::Bralerio.UWP.PortalPracownika20.Aplikacja.UstawieniaPolaczenia.Aktualne.Adres;
+            _haslo.Password = global::Bralerio.UWP.PortalPracownika20.Aplikacja.UstawieniaPolaczenia.Aktualne.Haslo;
+            _uzytkownik.Text = global::Bralerio.UWP.PortalPracownika20.Aplikacja.UstawieniaPolaczenia.Aktualne.Uzytkownik;
 
             // With no page to go back to, Cancel is hidden, and the user must save to leave.
             _anulujPrzycisk.IsEnabled = base.Frame.CanGoBack;
@@ -27,7 +32,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien
         }
 
         private async System.Threading.Tasks.Task<global::Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20.HelloOdpowiedz>
-            DajHelloAsync(global::Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien.UstawieniaPolaczenia pUstawienia)
+            DajHelloAsync(global::Bralerio.UWP.PortalPracownika20.Aplikacja.UstawieniaPolaczenia pUstawienia)
         {
             // The client is built from the values just typed, not the stored ones, so the service
             // is tested before anything is saved.
@@ -54,7 +59,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien
             try
             {
                 // Pobranie danych z formatki.  
-                var ustawienia = new global::Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien.UstawieniaPolaczenia()
+                var ustawienia = new global::Bralerio.UWP.PortalPracownika20.Aplikacja.UstawieniaPolaczenia()
                 {
                     Adres = _adres.Text,
                     Haslo = _haslo.Password,
@@ -69,7 +74,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien
                             Rodzaj = global::Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20.RodzajeKomunikatu.Ostrzezenie,
                             Tytul = "Nie wypełniono wszystkich wymaganych parametrów\r\nWymagane parametry są oznaczone gwiazdką",
                         },
-                        czasWyswietlania: 3000);
+                        pCzas: 3000);
                     // Returns before the connection test, so nothing is saved. The finally block
                     // still stops the bar.
                     return;
@@ -87,7 +92,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien
                             Rodzaj = global::Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20.RodzajeKomunikatu.Ostrzezenie,
                             Tytul = "Nie można połączyć z usługą",
                         },
-                        czasWyswietlania: 3000);
+                        pCzas: 3000);
                     // Without a reply the settings are not saved.
                     return;
                 }
@@ -105,11 +110,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUstawien
             {
                 // FaultException must precede the general catch, which would otherwise take it
                 // first.
-                _notyfikacja.WyswietlBlad(fex, czasWyswietlania: 3000);
+                _notyfikacja.WyswietlBlad(fex, pCzas: 3000);
             }
             catch (System.Exception ex)
             {
-                _notyfikacja.WyswietlBlad(ex, czasWyswietlania: 3000);
+                _notyfikacja.WyswietlBlad(ex, pCzas: 3000);
             }
             finally
             {

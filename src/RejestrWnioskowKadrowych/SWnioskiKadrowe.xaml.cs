@@ -25,6 +25,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
 
         #endregion
 
+        public SWnioskiKadrowe()
+        {
+            this.InitializeComponent();
+            this._delegacje = new ObservableCollection<WniosekKadrowy>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         #region Metody zwykłe
 
         /// <summary>
@@ -86,19 +93,19 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
                         await OdswiezAsync();
 
                         if (wynik != null && wynik.Komunikaty.Count > 0)
-                            _notyfikacja.WyswietlKomunikat(wynik.Komunikaty[0], timeout: 3000);
+                            _notyfikacja.WyswietlKomunikat(wynik.Komunikaty[0], pCzas: 3000);
                     }
                     else
                     {
                         // No request came back, so the service's first message explains why.
                         if (odpowiedz.Komunikaty.Count > 0)
-                            _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], timeout: 3000);
+                            _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], pCzas: 3000);
                     }
                 }
             }
             catch (Exception ex)
             {
-                _notyfikacja.WyswietlBlad(ex, timeout: 3000);
+                _notyfikacja.WyswietlBlad(ex, pCzas: 3000);
             }
             finally
             {
@@ -180,18 +187,18 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
                             // Unlike the other paths, wynik is not null-checked here, so a null
                             // result ends up in the catch and is shown as an error.
                             if (wynik.Komunikaty.Count > 0)
-                                _notyfikacja.WyswietlKomunikat(wynik.Komunikaty[0], timeout: 3000);
+                                _notyfikacja.WyswietlKomunikat(wynik.Komunikaty[0], pCzas: 3000);
                         }
                         else
                         {
                             if (odpowiedz.Komunikaty.Count > 0)
-                                _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], timeout: 3000);
+                                _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], pCzas: 3000);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    _notyfikacja.WyswietlBlad(ex, timeout: 3000);
+                    _notyfikacja.WyswietlBlad(ex, pCzas: 3000);
                 }
                 finally
                 {
@@ -235,13 +242,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
                         else
                         {
                             if (odpowiedz.Komunikaty.Count > 0)
-                                _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], timeout: 3000);
+                                _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], pCzas: 3000);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    _notyfikacja.WyswietlBlad(ex, timeout: 3000);
+                    _notyfikacja.WyswietlBlad(ex, pCzas: 3000);
                 }
                 finally
                 {
@@ -290,13 +297,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
                             await OdswiezAsync();
 
                             if (odpowiedz.Komunikaty.Count > 0)
-                                _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], timeout: 3000);
+                                _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], pCzas: 3000);
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    _notyfikacja.WyswietlBlad(ex, timeout: 3000);
+                    _notyfikacja.WyswietlBlad(ex, pCzas: 3000);
                 }
                 finally
                 {

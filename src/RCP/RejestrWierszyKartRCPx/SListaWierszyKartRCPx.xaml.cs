@@ -9,9 +9,6 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using CultureInfo = System.Globalization.CultureInfo;
 using static Bralerio.UWP.PortalPracownika20.Aplikacja.Rozszerzenia;
-using static Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.SUstawienia;
-using static Bralerio.UWP.PortalPracownika20.Aplikacja.SSeneschal;
-using static Bralerio.UWP.PortalPracownika20.Aplikacja.SSeneschal.EOperacja;
 
 namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWierszyKartRCPx
 {
@@ -22,13 +19,24 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWierszyKartRCPx
         public event EventHandler ZmienionoUstawieniaWidoku;
         private int? nrewid;
 
+        public SListaWierszyKartRCPx()
+        {
+            this.InitializeComponent();
+            this._wierszeKartPracyRCPX = new ObservableCollection<WierszKartyRCPx>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         private void AktualizujWidok()
         {
             var fraza = _fraza.Text.ToUpper(CultureInfo.InvariantCulture).Trim();
             // A new collection is bound on each call, so the grid shows a copy of the rows at that
-            // moment, not the backing collection.
+            // moment, not the backing collection. A phrase keeps the rows whose day, event or
+            // absence code contains it.
             _widok.ItemsSource = new ObservableCollection<WierszKartyRCPx>(
-                _wierszeKartPracyRCPX.Select(item => item));
+                _wierszeKartPracyRCPX.Where(item => string.IsNullOrWhiteSpace(fraza)
+                    || (item.DzienOpis ?? string.Empty).ToUpper(CultureInfo.InvariantCulture).Contains(fraza)
+                    || (item.RodzajZdarzeniaRCP ?? string.Empty).ToUpper(CultureInfo.InvariantCulture).Contains(fraza)
+                    || (item.NieobecnoscKod ?? string.Empty).ToUpper(CultureInfo.InvariantCulture).Contains(fraza)));
         }
 
 

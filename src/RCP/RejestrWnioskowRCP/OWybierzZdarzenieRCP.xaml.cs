@@ -25,6 +25,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
       InitializeComponent();
     }
 
+    public OWybierzZdarzenieRCP(WniosekRCP pWniosekOOdbior)
+      : this()
+    {
+      _wniosekOOdbior = pWniosekOOdbior;
+    }
+
 
     void AktualizujWidok()
     {

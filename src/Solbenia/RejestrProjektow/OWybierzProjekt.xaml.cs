@@ -54,6 +54,15 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia.RejestrProjektow
         }
 
         /// <summary>
+        /// Konstruuje objekt klasy OWybierzProjekt; okno zawsze pokazuje projekty, więc numer
+        /// rodzaju kodów nie jest odczytywany.
+        /// </summary>
+        public OWybierzProjekt(Int32 pNumer)
+            : this()
+        {
+        }
+
+        /// <summary>
         /// Aktualizuje zawartość widoku wyników.
         /// </summary>
         private void AktualizujWidok()
