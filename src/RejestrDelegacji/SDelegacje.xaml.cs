@@ -31,6 +31,16 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji
 
         #endregion Pola prywatne
 
+        /// <summary>
+        /// Konstruktor
+        /// </summary>
+        public SDelegacje()
+        {
+            this.InitializeComponent();
+            this._delegacje = new ObservableCollection<ElementWidokuDelegacji>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         #region Metody prywatne wspólne
 
         /// <summary>

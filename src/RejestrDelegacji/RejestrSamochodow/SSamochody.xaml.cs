@@ -17,6 +17,13 @@ public sealed partial class SSamochody : Page
     private bool _czyTrwaOdswiezanie;
     private ObservableCollection<ElementWidokuSamochodow> _samochody;
 
+    public SSamochody()
+    {
+        this.InitializeComponent();
+        this._samochody = new ObservableCollection<ElementWidokuSamochodow>();
+        this.Loaded += this.GdyLoaded;
+    }
+
     private void AktualizujWidok()
     {
         // The phrase is uppercased with the invariant culture and trimmed, so matching ignores

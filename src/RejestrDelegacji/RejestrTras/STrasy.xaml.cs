@@ -19,6 +19,14 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
     {
         private bool _czyTrwaOdswiezanie;
         private ObservableCollection<ElementWidokuTras> _trasy;
+
+        public STrasy()
+        {
+            this.InitializeComponent();
+            this._trasy = new ObservableCollection<ElementWidokuTras>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         private void AktualizujWidok()
         {
             // Both the phrase and the compared fields are upper-cased with the invariant culture,
