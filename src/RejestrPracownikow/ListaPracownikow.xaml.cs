@@ -25,6 +25,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrPracownikow
         public int Nrewid { get => _nrewid; }
         public CheckBox CzyZwolnieni { get => _czyZwolnieni; }
 
+        public ListaPracownikow()
+        {
+            this.InitializeComponent();
+            this._pracownicy = new ObservableCollection<Pracownik>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         void AktualizujWidok()
         {
             var fraza = _fraza.Text.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Trim();

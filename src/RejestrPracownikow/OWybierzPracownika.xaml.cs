@@ -27,6 +27,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrPracownikow
         public RezultatyOknaDialogowego Rezultat { get => _rezultat; }
         public int Nrewid { get => _nrewid; }
 
+        public OWybierzPracownika()
+        {
+            this.InitializeComponent();
+            this._pracownicy = new ObservableCollection<Pracownik>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         private void AktualizujWidok()
         {
             // Upper-casing both sides with the invariant culture makes the name match

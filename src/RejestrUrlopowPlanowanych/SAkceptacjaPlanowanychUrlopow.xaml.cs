@@ -15,6 +15,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUrlopowPlanowanych
         private bool _czyTrwaOdswiezanie;
         private ObservableCollection<PlanUrlopu> _delegacje;
 
+        public SAkceptacjaPlanowanychUrlopow()
+        {
+            this.InitializeComponent();
+            this._delegacje = new ObservableCollection<PlanUrlopu>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         private void AktualizujWidok()
         {
             // The phrase is normalised with the invariant culture so uppercasing does not depend

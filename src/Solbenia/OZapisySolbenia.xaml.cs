@@ -20,6 +20,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         /// <summary>Ostatnio przetwarzany pracownik.</summary>
         public static int? OstatnioPrzetwarzanyPracownik;
 
+        public OZapisySolbenia()
+        {
+            this.InitializeComponent();
+            this._pracownicy = new ObservableCollection<Pracownik>();
+            this.Loaded += this.GdyLoaded;
+        }
+
         private async void GdyLoaded(object sender, Windows.UI.Xaml.RoutedEventArgs e)
         {
             // Handlers are attached only after the first refresh, so setting the phrase and

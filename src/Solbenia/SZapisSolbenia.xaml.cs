@@ -21,6 +21,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         private ZapisSolbenia _zapis = null;
         public ZapisSolbenia ZapisSolbenia => _zapis;
 
+        public SZapisSolbenia()
+        {
+            this.InitializeComponent();
+        }
+
         #region Wykonanie operacji
         private void Anuluj()
         {
