@@ -16,6 +16,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWierszyKartRCPx
         /// </summary>
         private ApplicationDataContainer ustawieniaLokalne = ApplicationData.Current.LocalSettings;
 
+        public SWierszeKartRCPx()
+        {
+            this.InitializeComponent();
+            this.Loaded += this.GdyLoaded;
+        }
+
         /// <summary>
         /// Saved values are restored before any change handler is attached, so events raised while
         /// restoring reach no subscriber and do not save over the stored settings.

@@ -73,7 +73,10 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
         /// </summary>
 
         public SListaWnioskowRCP()
-        { }
+        {
+            this.InitializeComponent();
+            this._wnioskiRCP = new ObservableCollection<ElementWidokuWnioskowRCP>();
+        }
 
 
         /// <summary>
@@ -579,7 +582,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
         /// Akceptuje / Odrzuca wniosek.
         /// </summary>
 
-        public async void AkceptujOdrzucWniosek(WniosekRCP pWniosekRCP, bool pCzyOdrzucenie)
+        public async void AkceptujOdrzucWniosek(ElementWidokuWnioskowRCP pWniosekRCP, bool pCzyOdrzucenie)
         {
 
             // This method is async void, so a caller cannot observe its exceptions. Every failure
@@ -624,9 +627,9 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
 
         private void GdyAkceptujClick(object sender, RoutedEventArgs e)
         {
-            // The button's parent StackPanel carries the row's DataContext, which is how the
-            // clicked row is identified.
-            if (sender is Button button && button.Parent is StackPanel stackPanel && stackPanel.DataContext is WniosekRCP wniosekRCP)
+            // The button's parent StackPanel carries the row's DataContext (a list element), which
+            // is how the clicked row is identified.
+            if (sender is Button button && button.Parent is StackPanel stackPanel && stackPanel.DataContext is ElementWidokuWnioskowRCP wniosekRCP)
             {
                 AkceptujOdrzucWniosek(wniosekRCP, false);
             }
@@ -634,7 +637,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
 
         private void GdyAnulujClick(object sender, RoutedEventArgs e)
         {
-            if (sender is Button button && button.Parent is StackPanel stackPanel && stackPanel.DataContext is WniosekRCP wniosekRCP)
+            if (sender is Button button && button.Parent is StackPanel stackPanel && stackPanel.DataContext is ElementWidokuWnioskowRCP wniosekRCP)
             {
                 AkceptujOdrzucWniosek(wniosekRCP, true);
             }
@@ -643,7 +646,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
         private async void GdyDrukujClick(object sender, RoutedEventArgs e)
         {
 
-            if (sender is Button button && button.Parent is StackPanel stackPanel && stackPanel.DataContext is WniosekRCP wniosekRCP)
+            if (sender is Button button && button.Parent is StackPanel stackPanel && stackPanel.DataContext is ElementWidokuWnioskowRCP wniosekRCP)
             {
                 await DrukujAsync(wniosekRCP);
             }
@@ -656,7 +659,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
         /// Drukuje raport wnioskow
         /// </summary>
 
-        private async Task DrukujAsync(WniosekRCP pWniosek = null)
+        private async Task DrukujAsync(ElementWidokuWnioskowRCP pWniosek = null)
         {
 
             if (_czyTrwaOdswiezanie || _czyTrwaOperacja)

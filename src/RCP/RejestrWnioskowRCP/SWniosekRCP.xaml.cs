@@ -23,6 +23,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
 
         #endregion
 
+        public SWniosekRCP()
+        {
+            this.InitializeComponent();
+        }
+
         #region Metody obsługi zdarzeń
 
         /// <summary>
@@ -46,9 +51,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
                 {
                     #region Wybór daty
 
-                    // The day date controls have no binding in the XAML, so the control and the
-                    // request field are set together. Setting only one would show a date that is
-                    // never saved, or save one that is never shown.
+                    // The control and the request field are set together, so the date is shown
+                    // and saved at once.
                     if (sender == _wybierzDate0)
                     {
                         _zaDzien0.Data = __przegladarka.WybranaData.Value;
@@ -450,8 +454,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
         }
 
         /// <summary>
-        /// Saving runs in this order: local checks, copy the times into the model, service check,
-        /// then add or modify. After that the page navigates back.
+        /// Saving runs in this order: copy the times into the model, local checks, service check,
+        /// then add or modify. After that the page navigates back, unless the service refuses.
         /// </summary>
         private async void Zapisz()
         {
@@ -461,6 +465,9 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
             {
                 if(_wniosek.RodzajEdycji != RodzajeEdycji.Przegladanie)
                 {
+                    // Kontroluj checks the model, so the times typed into the controls go there
+                    // first.
+                    WpiszGodzinyZKontrolek();
                     if (Kontroluj())
                     {
                         // The outer try/finally resets the flag only after the inner finally has
@@ -475,9 +482,6 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
                             IsEnabled = false;
                             try
                             {
-                                // Must come before the service check, or the service would check
-                                // times from when the page opened rather than the ones entered.
-                                WpiszGodzinyZKontrolek();
                                 var __wywolanieUslugi = new KlientWCF();
                                 var __odpowiedzKontroli = await __wywolanieUslugi.KontrolujWniosekRCPAsync
                                     (
@@ -514,7 +518,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
                                                     WniosekRCP = _wniosek
                                                 }
                                                 );
-                                            // The page goes back right after the add call returns.
+                                            // A refusal keeps the page open with the service's first message.
+                                            if (__odpowiedzDodania != null && __odpowiedzDodania.Komunikaty.Count > 0 && __odpowiedzDodania.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                                            {
+                                                _notyfikacja.WyswietlKomunikat(__odpowiedzDodania.Komunikaty[0], 3000);
+                                                return;
+                                            }
                                             if (Frame.CanGoBack)
                                                 Frame.GoBack();
                                         }
@@ -530,7 +539,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
                                                         WniosekRCP = _wniosek
                                                     }
                                                     );
-                                                
+                                                if (__odpowiedzModyfikacji != null && __odpowiedzModyfikacji.Komunikaty.Count > 0 && __odpowiedzModyfikacji.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                                                {
+                                                    _notyfikacja.WyswietlKomunikat(__odpowiedzModyfikacji.Komunikaty[0], 3000);
+                                                    return;
+                                                }
                                                 if(Frame.CanGoBack)
                                                     Frame.GoBack();
                                             }
@@ -574,8 +587,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
         }
 
         /// <summary>
-        /// Clears all five make-up rows, both in the controls and in the model. The day and time
-        /// controls are not bound, so clearing only the model would leave old values on screen.
+        /// Clears all five make-up rows, both in the controls and in the model. The time controls
+        /// are not bound, so clearing only the model would leave old values on screen.
         /// </summary>
         private void ZerujPolaZaDni()
         {
@@ -929,8 +942,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
                         _wniosek.ZaDzien0 = __przegladarka.WybranyWniosek.DataOd;
                         _wniosek.ZaDzien0Godzin = __przegladarka.WybranyWniosek.Godzin;
 
-                        // The controls are set by hand as well, because the day and hours controls
-                        // are not bound to the model.
+                        // The controls are set by hand as well, because the hours controls are not
+                        // bound to the model.
                         _zaDzien0.Data = __przegladarka.WybranyWniosek.DataOd;
                         _zaDzien0Godzin.Godziny = __przegladarka.WybranyWniosek.Godzin;
                     }

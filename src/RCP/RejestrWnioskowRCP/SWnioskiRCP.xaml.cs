@@ -23,6 +23,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
     /// OnNavigatingFrom.
     /// </summary>
     public static int ostatniaZakladka = 0;
+
+    public SWnioskiRCP()
+    {
+      this.InitializeComponent();
+      this.Loaded += this.GdyLoaded;
+    }
+
     private async void GdyLoaded(object sender, RoutedEventArgs e)
     {
       // The stored index may be -1 or out of range, so it is applied only if it points at an
