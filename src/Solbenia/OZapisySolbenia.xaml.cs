@@ -30,12 +30,14 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         private async void GdyLoaded(object sender, Windows.UI.Xaml.RoutedEventArgs e)
         {
             // Handlers are attached only after the first refresh, so setting the phrase and
-            // restoring the selection there do not trigger filtering or a records reload.
+            // restoring the selection there do not trigger filtering or a records reload; the
+            // restored employee's records are loaded once, after the handlers are attached.
             await OdswiezAsync(true);
             _czyZwolnieni.Checked += (object s, Windows.UI.Xaml.RoutedEventArgs a) => AktualizujWidok();
             _czyZwolnieni.Unchecked += (object s, Windows.UI.Xaml.RoutedEventArgs a) => AktualizujWidok();
             _fraza.TextChanged += (object s, Windows.UI.Xaml.Controls.TextChangedEventArgs a) => AktualizujWidok();
             _widok.SelectionChanged += GdyWidokSelectionChanged;
+            GdyWidokSelectionChanged(_widok, null);
         }
 
         private async void GdyDrukujClick(object sender, Windows.UI.Xaml.RoutedEventArgs e)

@@ -97,7 +97,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
             _nadgodziny75Dod.Godziny = _zapis.Nadgodziny75Dod;
             _noc.Godziny = _zapis.Noc;
             _norma.Godziny = _zapis.Norma;
-            _czas.Godziny = _zapis.Suma;
+            _czas.Godziny = _zapis.Czas;
         }
         private void WpiszGodzinyZKontrolek()
         {
@@ -113,7 +113,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
             _zapis.Nadgodziny75Dod = _nadgodziny75Dod.Godziny;
             _zapis.Noc = _noc.Godziny;
             _zapis.Norma = _norma.Godziny;
-            _zapis.Suma = _czas.Godziny;
+            _zapis.Czas = _czas.Godziny;
             // When the end is not after the start, or the end is exactly midnight, the record
             // spans into the next day: it starts on Dzien and ends on Dzien+1, e.g. 22:00–06:00 on
             // the 5th gives DzienOd 5th, DzienDo 6th. GodzinaDo.Value assumes an end time is set.
@@ -136,16 +136,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         }
 
         /// <summary>
-        /// Zapisz: kontroluj, wpisz godziny do _zapis, jeśli jest OK, to zapisz i wróć do widoku poprzedniego
+        /// Zapisz: wpisz godziny do _zapis, kontroluj, jeśli jest OK, to zapisz i wróć do widoku poprzedniego
         /// </summary>
         private async void Zapisz()
         {
             // A second click while a save is running, a missing record, or view-only mode all do
             // nothing.
             if (_czyTrwaOperacja || _zapis == null || _zapis.RodzajEdycji == RodzajeEdycji.Przegladanie)
-                return;
-
-            if (!Kontroluj())
                 return;
 
             // The flag, the loading indicator and the disabled page block a second save and all
@@ -155,10 +152,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
             IsEnabled = false;
             try
             {
-                // Hours are copied from the controls only after Kontroluj has run, so Kontroluj
-                // checks the Czas already held in _zapis, not the current value of the duration
-                // field.
+                // Hours are copied from the controls before Kontroluj runs, so Kontroluj checks
+                // the current value of the duration field.
                 WpiszGodzinyZKontrolek();
+                if (!Kontroluj())
+                    return;
 
                 KlientWCF klient = new KlientWCF();
                 var kontrolujOdp = await klient.KontrolujZapisSolbeniaAsync(KlientWCF.GidSesji, new KontrolujZapisSolbeniaZadanie
