@@ -36,7 +36,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUrlopowPlanowanych
             }
             else
             {
-                _widok.ItemsSource = new ObservableCollection<PlanUrlopu>(_delegacje.OrderBy(item => item.DataOd));
+                // The phrase matches anywhere in the employee's name or exactly his number.
+                _widok.ItemsSource = new ObservableCollection<PlanUrlopu>(_delegacje.Where(item => item.NazwiskoIImie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.NumerEwidencyjny.ToString() == fraza).OrderBy(item => item.DataOd));
             }
         }
 
