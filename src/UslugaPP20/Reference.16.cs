@@ -55,7 +55,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20 {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20.SpecyfikiZadaniaKodu Specyfika {
             get {
                 return this.SpecyfikaField;
@@ -400,7 +400,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20 {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20.Skrzynki1 Skrzynka {
             get {
                 return this.SkrzynkaField;

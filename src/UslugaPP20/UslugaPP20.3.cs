@@ -231,7 +231,6 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20 {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public RodzajeLogo RodzajLogo {
             get {
                 return this.RodzajLogoField;
