@@ -277,10 +277,10 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         {
             if (pZmiana == "Od")
             {
-                // Unlike the Czas branch, the end hour here is the plain sum of start and
-                // duration, so it is not wrapped back into one day and can exceed 24h.
+                // As in the Czas branch, the end hour is wrapped back into one day, e.g. 22:00 + 8h
+                // gives 06:00, so WpiszGodzinyZKontrolek sees the entry cross midnight.
                 if (_godzinaOd.Godzina != null && _czas.Godziny != TimeSpan.Zero)
-                    _godzinaDo.Godzina = _godzinaOd.Godzina + _czas.Godziny;
+                    _godzinaDo.Godzina = (DateTime.Today + _godzinaOd.Godzina.Value + _czas.Godziny).TimeOfDay;
                 return;
             }
             if (pZmiana == "Czas")
