@@ -18,8 +18,9 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Konwertery
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            // Returns the offset's own clock time with no conversion back to local time.
-            return ((DateTimeOffset)value).DateTime;
+            // Returns the offset's local time, marked as local, so the next Convert gives the same
+            // instant back.
+            return ((DateTimeOffset)value).LocalDateTime;
         }
     }
 }
