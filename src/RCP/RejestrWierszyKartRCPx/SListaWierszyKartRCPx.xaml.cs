@@ -47,9 +47,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWierszyKartRCPx
             _miesiac.DateChanged += async (s, a) =>
             {
                 // The period is always taken from the chosen month. Setting these dates raises
-                // their DateChanged handlers, which start their own refresh.
+                // their DateChanged handlers, whose refresh is held back until both are set.
+                var trwa = _czyTrwaOdswiezanie;
+                _czyTrwaOdswiezanie = true;
                 _okresOd.Date = Rozszerzenia.DajOkresDlaMiesiaca(_miesiac.Date.Value.Date).Od;
                 _okresDo.Date = Rozszerzenia.DajOkresDlaMiesiaca(_miesiac.Date.Value.Date).Do;
+                _czyTrwaOdswiezanie = trwa;
                 await OdswiezAsync();
                 ZmienionoUstawieniaWidoku?.Invoke(this, new EventArgs());
             };
