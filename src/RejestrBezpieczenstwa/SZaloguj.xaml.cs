@@ -5,6 +5,7 @@ using System;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Threading.Tasks;
+using Windows.Security.Credentials;
 using Windows.Storage;
 using Windows.System;
 using Windows.UI.Xaml;
@@ -143,7 +144,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrBezpieczenstwa {
             // Utrwalenie w pamięci stałej.
             ApplicationDataContainer ustawieniaLokalne = ApplicationData.Current.LocalSettings;                                    // Opcja dla typów wartościowych pamięci stałej tratowanej jako repozytorium. Jeśli brak, zostanie utworzona.
             ustawieniaLokalne.Values["OstatniUzytkownik"] = _login.Text;
-            ustawieniaLokalne.Values["OstatnieHaslo"] = _haslo.Password;
+            ustawieniaLokalne.Values.Remove("OstatnieHaslo");
+            new PasswordVault().Add(new PasswordCredential("OstatnieHaslo",_login.Text,_haslo.Password));
             // Nawigacja.
             App.RamkaGlowna.BackStack.Clear();
             App.RamkaGlowna.Navigate(typeof(SGlowna));
