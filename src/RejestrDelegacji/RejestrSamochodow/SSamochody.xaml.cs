@@ -178,7 +178,7 @@ public sealed partial class SSamochody : Page
             );
             if (odpowiedz != null)
             {
-                if (odpowiedz.Samochody != null)
+                if (odpowiedz.ElementyWidokuSamochodow != null)
                 {
                     foreach (ElementWidokuSamochodow element in odpowiedz.ElementyWidokuSamochodow)
                         _samochody.Add(element);
