@@ -120,16 +120,26 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
             return;
           }
         
-          // The add or modify response is not read; the page goes back whenever the call does not
-          // throw.
+          // The first message of the add or modify response is shown when it is not Ok; otherwise
+          // the page goes back.
           if (_trasa.RodzajEdycji == RodzajeEdycji.Dodawanie)
           {
             var odpowiedzUslugiDodajDelegacje = await usluga.DodajTraseAsync(Aplikacja.KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new DodajTraseZadanie() { Trasa = _trasa });
+            if (odpowiedzUslugiDodajDelegacje != null && odpowiedzUslugiDodajDelegacje.Komunikaty != null && odpowiedzUslugiDodajDelegacje.Komunikaty.Count > 0 && odpowiedzUslugiDodajDelegacje.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+            {
+              _notyfikacja.WyswietlKomunikat(odpowiedzUslugiDodajDelegacje.Komunikaty[0], 3000);
+              return;
+            }
             if (this.Frame.CanGoBack) this.Frame.GoBack();
           }
           else if(_trasa.RodzajEdycji == RodzajeEdycji.Edycja)
           {
             var odpowiedzUslugiDodajDelegacje = await usluga.ModyfikujTraseAsync(Aplikacja.KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new ModyfikujTraseZadanie() { Trasa = _trasa });
+            if (odpowiedzUslugiDodajDelegacje != null && odpowiedzUslugiDodajDelegacje.Komunikaty != null && odpowiedzUslugiDodajDelegacje.Komunikaty.Count > 0 && odpowiedzUslugiDodajDelegacje.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+            {
+              _notyfikacja.WyswietlKomunikat(odpowiedzUslugiDodajDelegacje.Komunikaty[0], 3000);
+              return;
+            }
             if (this.Frame.CanGoBack) this.Frame.GoBack();
           }
           else
