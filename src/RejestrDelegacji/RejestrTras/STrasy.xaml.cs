@@ -131,7 +131,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
                 DajTrasyOdpowiedz? odpowiedz=await zaleznosc.DajWidokTrasAsync(KlientWCF.GidSesji,new DajTrasyZadanie());
                 if(odpowiedz is not null)
                 {
-                    if(odpowiedz.Trasy is not null)
+                    if(odpowiedz.ElementyWidokuTras is not null)
                     {
                         foreach(ElementWidokuTras item in odpowiedz.ElementyWidokuTras) this._trasy.Add(item);
                     }
