@@ -124,6 +124,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji
                             new DodajDelegacjeZadanie() { Delegacja = _delegacja }
                             );
 
+                        if (odpDodajDelegacje != null && odpDodajDelegacje.Komunikaty.Count > 0 && odpDodajDelegacje.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                        {
+                            _notyfikacja.WyswietlKomunikat(odpDodajDelegacje.Komunikaty[0], 3000);
+                            return;
+                        }
+
                         if (Frame.CanGoBack)
                             Frame.GoBack();
                     }
@@ -133,6 +139,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji
                             KlientWCF.GidSesji,
                             new ModyfikujDelegacjeZadanie() { Delegacja = _delegacja }
                             );
+
+                        if (odpModyfikujDelegacje != null && odpModyfikujDelegacje.Komunikaty.Count > 0 && odpModyfikujDelegacje.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                        {
+                            _notyfikacja.WyswietlKomunikat(odpModyfikujDelegacje.Komunikaty[0], 3000);
+                            return;
+                        }
 
                         if (Frame.CanGoBack)
                             Frame.GoBack();
