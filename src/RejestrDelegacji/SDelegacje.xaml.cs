@@ -108,7 +108,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji
                     var odpowiedz = await klient.DajWidokDelegacjiAsync(KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new UslugaPP20.DajDelegacjeZadanie());
                     if (odpowiedz != null)
                     {
-                        if (odpowiedz.Delegacje != null)
+                        if (odpowiedz.ElementyWidokuDelegacji != null)
                         {
                             foreach (var item in odpowiedz.ElementyWidokuDelegacji)
                             {
