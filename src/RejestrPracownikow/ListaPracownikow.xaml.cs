@@ -40,7 +40,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrPracownikow
             bool czyZwolnieni = _czyZwolnieni.IsChecked.HasValue && _czyZwolnieni.IsChecked.Value;
             if (string.IsNullOrWhiteSpace(fraza))
             {
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => (czyZwolnieni || (!item.RzeczywistaDataZwolnienia.HasValue || item.RzeczywistaDataZwolnienia.Value <= DateTime.Today))).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => (czyZwolnieni || (!item.RzeczywistaDataZwolnienia.HasValue || item.RzeczywistaDataZwolnienia.Value > DateTime.Today))).OrderBy(item => item.Nazwisko));
             }
             else if (Int32.TryParse(fraza,out nrewid))
             {
@@ -48,7 +48,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrPracownikow
             }
             else
             {
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => (item.Nazwisko.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.Imie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza)) && (czyZwolnieni || (!item.RzeczywistaDataZwolnienia.HasValue || item.RzeczywistaDataZwolnienia.Value <= DateTime.Today))).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => (item.Nazwisko.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.Imie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza)) && (czyZwolnieni || (!item.RzeczywistaDataZwolnienia.HasValue || item.RzeczywistaDataZwolnienia.Value > DateTime.Today))).OrderBy(item => item.Nazwisko));
             }
         }
 
