@@ -44,11 +44,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrPracownikow
             bool czyZwolnieni = _czyZwolnieni.IsChecked.HasValue && _czyZwolnieni.IsChecked.Value;
 
             if (string.IsNullOrWhiteSpace(fraza))
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => !czyZwolnieni && item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value <= DateTime.Today : true).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => !czyZwolnieni && item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value > DateTime.Today : true).OrderBy(item => item.Nazwisko));
             else if (int.TryParse(fraza, out nrewid))
                 _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => item.NumerEwidencyjny == nrewid).OrderBy(item => item.Nazwisko));
             else
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => item.Nazwisko.ToUpper(CultureInfo.InvariantCulture).Contains(fraza) || item.Imie.ToUpper(CultureInfo.InvariantCulture).Contains(fraza)).Where(item => !czyZwolnieni && item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value <= DateTime.Today : true).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => item.Nazwisko.ToUpper(CultureInfo.InvariantCulture).Contains(fraza) || item.Imie.ToUpper(CultureInfo.InvariantCulture).Contains(fraza)).Where(item => !czyZwolnieni && item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value > DateTime.Today : true).OrderBy(item => item.Nazwisko));
         }
 
         private void GdyDoubleTapped(object sender, DoubleTappedRoutedEventArgs e)
