@@ -101,6 +101,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja
                 _ramka.Navigate(typeof(RejestrUrlopowPlanowanych.SAkceptacjaPlanowanychUrlopow));
             else if (args.InvokedItemContainer == _test)
                 _ramka.Navigate(typeof(RejestrWnioskowKadrowych.SWnioskiKadrowe));
+            _ramka.BackStack.Clear();
         }
     }
 }
