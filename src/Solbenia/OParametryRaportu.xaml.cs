@@ -128,6 +128,9 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         _informacjeONieobecnych.IsEnabled = true;
         IsPrimaryButtonEnabled = true;
       }
+      catch (Exception)
+      {
+      }
       finally
       {
         // Runs even when the request throws, so the dialog always closes and CzyDrukowac ends true
