@@ -72,7 +72,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
             bool czyZwolnieni = _czyZwolnieni.IsChecked.HasValue && _czyZwolnieni.IsChecked.Value;
             if (string.IsNullOrWhiteSpace(fraza))
             {
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => czyZwolnieni ? true : (item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value <= DateTime.Today : true)).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => czyZwolnieni ? true : (item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value > DateTime.Today : true)).OrderBy(item => item.Nazwisko));
             }
             else if (int.TryParse(fraza, out nrewid))
             {
@@ -81,12 +81,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
             else if (fraza.StartsWith("B:") && fraza.Length > 2)
             {
                 fraza = fraza.Substring(2);
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => czyZwolnieni ? true : (item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value <= DateTime.Today : true)).Where(item => item.Platnik == fraza).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => czyZwolnieni ? true : (item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value > DateTime.Today : true)).Where(item => item.Platnik == fraza).OrderBy(item => item.Nazwisko));
             }
             else
             {
                 // Matches the phrase as a substring of either the surname or the first name.
-                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => item.Nazwisko.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.Imie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza)).Where(item => czyZwolnieni ? true : (item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value <= DateTime.Today : true)).OrderBy(item => item.Nazwisko));
+                _widok.ItemsSource = new ObservableCollection<Pracownik>(_pracownicy.Where(item => item.Nazwisko.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.Imie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza)).Where(item => czyZwolnieni ? true : (item.RzeczywistaDataZwolnienia.HasValue ? item.RzeczywistaDataZwolnienia.Value > DateTime.Today : true)).OrderBy(item => item.Nazwisko));
             }
         }
 
@@ -96,10 +96,11 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
             // here.
             if (!_czyOdswiezanieWidokuPracownikow && _widok.SelectedItem != null && _widok.SelectedItem is Pracownik)
             {
-                await _lista.OdswiezAsync(((Pracownik)_widok.SelectedItem).NumerEwidencyjny);
+                var pracownik = (Pracownik)_widok.SelectedItem;
+                await _lista.OdswiezAsync(pracownik.NumerEwidencyjny);
                 // Stored only after the records have loaded. The field is static, so the choice
                 // outlives this page instance and is restored on return.
-                OstatnioPrzetwarzanyPracownik = ((Pracownik)_widok.SelectedItem).NumerEwidencyjny;
+                OstatnioPrzetwarzanyPracownik = pracownik.NumerEwidencyjny;
             }
         }
 
