@@ -176,14 +176,24 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
                 }
                 if (_zapis.RodzajEdycji == RodzajeEdycji.Dodawanie)
                 {
-                    // The add and edit replies are not checked; the page goes back once the call
-                    // returns without an exception.
+                    // A non-Ok first message of the add or edit reply is shown and the page stays
+                    // open; otherwise the page goes back.
                     DodajZapisSolbeniaOdpowiedz odpowiedzDodaj = await klient.DodajZapisSolbeniaAsync(KlientWCF.GidSesji, new DodajZapisSolbeniaZadanie { ZapisSolbenia = _zapis });
+                    if (odpowiedzDodaj != null && odpowiedzDodaj.Komunikaty.Count > 0 && odpowiedzDodaj.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                    {
+                        _notyfikacja.WyswietlKomunikat(odpowiedzDodaj.Komunikaty[0], 3000);
+                        return;
+                    }
                     if (Frame.CanGoBack) Frame.GoBack();
                 }
                 else if (_zapis.RodzajEdycji == RodzajeEdycji.Edycja)
                 {
                     EdytujZapisSolbeniaOdpowiedz odpowiedzEdytuj = await klient.EdytujZapisSolbeniaAsync(KlientWCF.GidSesji, new EdytujZapisSolbeniaZadanie { ZapisSolbenia = _zapis });
+                    if (odpowiedzEdytuj != null && odpowiedzEdytuj.Komunikaty.Count > 0 && odpowiedzEdytuj.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                    {
+                        _notyfikacja.WyswietlKomunikat(odpowiedzEdytuj.Komunikaty[0], 3000);
+                        return;
+                    }
                     if (Frame.CanGoBack) Frame.GoBack();
                 }
                 else

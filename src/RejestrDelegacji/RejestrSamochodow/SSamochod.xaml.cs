@@ -120,12 +120,26 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrSamo
                     {
                         DodajSamochodOdpowiedz odpowiedz1 = await klient.DodajSamochodAsync(KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new DodajSamochodZadanie() { Samochod = this._samochod });
 
+                        if (odpowiedz1 != null && odpowiedz1.Komunikaty.Count > 0 && odpowiedz1.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                        {
+                            this._notyfikacja.WyswietlKomunikat(odpowiedz1.Komunikaty[0], 3000);
+
+                            return;
+                        }
+
                         if (this.Frame.CanGoBack == true)
                             this.Frame.GoBack();
                     }
                     else if(this._samochod.RodzajEdycji == RodzajeEdycji.Edycja)
                     {
                         ModyfikujSamochodOdpowiedz odpowiedz1 = await klient.ModyfikujSamochodAsync(KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new ModyfikujSamochodZadanie() { Samochod = this._samochod });
+
+                        if (odpowiedz1 != null && odpowiedz1.Komunikaty.Count > 0 && odpowiedz1.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+                        {
+                            this._notyfikacja.WyswietlKomunikat(odpowiedz1.Komunikaty[0], 3000);
+
+                            return;
+                        }
 
                         if (this.Frame.CanGoBack == true)
                             this.Frame.GoBack();
