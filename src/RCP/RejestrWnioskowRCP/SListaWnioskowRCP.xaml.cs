@@ -425,7 +425,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
 
                 if (odpowiedz != null)
                 {
-                    if (odpowiedz.WnioskiRCP != null)
+                    if (odpowiedz.ElementyWidokuWnioskowRCP != null)
                     {
                         foreach (ElementWidokuWnioskowRCP element in odpowiedz.ElementyWidokuWnioskowRCP)
                         {
