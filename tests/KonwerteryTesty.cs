@@ -25,6 +25,16 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Testy
         }
 
         [Fact]
+        public void KonwerterDateTimeOffsetOddajeTenSamMomentPoPowrocie()
+        {
+            var konwerter = new KonwerterDateTimeOffset();
+            // An offset other than this machine's, as the picker holds after Convert outside UTC.
+            var wybrana = new DateTimeOffset(2024, 3, 5, 0, 0, 0, TimeZoneInfo.Local.GetUtcOffset(new DateTime(2024, 3, 5)) + TimeSpan.FromHours(1));
+            var data = konwerter.ConvertBack(wybrana, typeof(DateTime), null, null);
+            Assert.Equal(wybrana, konwerter.Convert(data, typeof(DateTimeOffset), null, null));
+        }
+
+        [Fact]
         public void KonwerterGodzinCzytaCzteryCyfryIPokazujeGodzinyPonadDobe()
         {
             var konwerter = new KonwerterGodzin();
