@@ -21,10 +21,10 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWierszyKartRCPx
         {
             this.InitializeComponent();
 
-            // Defaults: every request type is included, while signatures and page breaks start
-            // off.
+            // Defaults: every request type but overtime payment is included, while signatures and
+            // page breaks start off.
             _czyDrukowacPodpisy.IsChecked = false;
-            _czyBezWnioskowOWyplateNadgodzin.IsChecked = false;
+            _czyWnioskiOWyplateNadgodzin.IsChecked = false;
             _czyNowaStronaPoPracowniku.IsChecked = false;
             _czyNowaStronaPoWniosku.IsChecked = false;
 
@@ -39,7 +39,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWierszyKartRCPx
             // IsChecked.Value is only safe because the constructor gives every box a value and
             // none is three-state; a null here would throw.
             _zadanie.CzyDrukowacPodpisy = _czyDrukowacPodpisy.IsChecked.Value;
-            _zadanie.CzyWnioskiOWyplateNadgodzin = _czyBezWnioskowOWyplateNadgodzin.IsChecked.Value;
+            _zadanie.CzyWnioskiOWyplateNadgodzin = _czyWnioskiOWyplateNadgodzin.IsChecked.Value;
             _zadanie.CzyNowaStronaPoPracowniku = _czyNowaStronaPoPracowniku.IsChecked.Value;
             _zadanie.CzyNowaStronaPoWniosku = _czyNowaStronaPoWniosku.IsChecked.Value;
 
