@@ -13,12 +13,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUrlopowPlanowanych
     public sealed partial class SAkceptacjaPlanowanychUrlopow : Page
     {
         private bool _czyTrwaOdswiezanie;
-        private ObservableCollection<PlanUrlopu> _delegacje;
+        private ObservableCollection<PlanUrlopu> _planyUrlopu;
 
         public SAkceptacjaPlanowanychUrlopow()
         {
             this.InitializeComponent();
-            this._delegacje = new ObservableCollection<PlanUrlopu>();
+            this._planyUrlopu = new ObservableCollection<PlanUrlopu>();
             this.Loaded += this.GdyLoaded;
         }
 
@@ -32,12 +32,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUrlopowPlanowanych
             {
                 // A new sorted copy is assigned, ordered by start date; the source collection
                 // itself stays in service order.
-                _widok.ItemsSource = new ObservableCollection<PlanUrlopu>(_delegacje.OrderBy(item => item.DataOd));
+                _widok.ItemsSource = new ObservableCollection<PlanUrlopu>(_planyUrlopu.OrderBy(item => item.DataOd));
             }
             else
             {
                 // The phrase matches anywhere in the employee's name or exactly his number.
-                _widok.ItemsSource = new ObservableCollection<PlanUrlopu>(_delegacje.Where(item => item.NazwiskoIImie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.NumerEwidencyjny.ToString() == fraza).OrderBy(item => item.DataOd));
+                _widok.ItemsSource = new ObservableCollection<PlanUrlopu>(_planyUrlopu.Where(item => item.NazwiskoIImie.ToUpper(System.Globalization.CultureInfo.InvariantCulture).Contains(fraza) || item.NumerEwidencyjny.ToString() == fraza).OrderBy(item => item.DataOd));
             }
         }
 
@@ -75,7 +75,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUrlopowPlanowanych
                 {
                     // The list is emptied before the request, so if the call throws or returns
                     // nothing, the grid shows an empty list rather than stale entries.
-                    _delegacje.Clear();
+                    _planyUrlopu.Clear();
 
                     var klientUslugi = new KlientWCF();
                     var odpowiedz = await klientUslugi.DajPlanUrlopuPodleglychAsync(KlientWCF.GidSesji, new DajPlanUrlopuPodleglychZadanie())
@@ -88,7 +88,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrUrlopowPlanowanych
                         if (odpowiedz.PlanyUrlopu != null)
                         {
                             foreach (var planUrlopu in odpowiedz.PlanyUrlopu)
-                                _delegacje.Add(planUrlopu);
+                                _planyUrlopu.Add(planUrlopu);
                         }
                         else if (odpowiedz.Komunikaty.Count > 0)
                             _notyfikacja.WyswietlKomunikat(odpowiedz.Komunikaty[0], 3000);

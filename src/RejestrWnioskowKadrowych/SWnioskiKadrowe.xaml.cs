@@ -21,21 +21,21 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
         /// </summary>
         private bool _czyTrwaOdswiezanie;
 
-        private ObservableCollection<WniosekKadrowy> _delegacje;
+        private ObservableCollection<WniosekKadrowy> _wnioskiKadrowe;
 
         #endregion
 
         public SWnioskiKadrowe()
         {
             this.InitializeComponent();
-            this._delegacje = new ObservableCollection<WniosekKadrowy>();
+            this._wnioskiKadrowe = new ObservableCollection<WniosekKadrowy>();
             this.Loaded += this.GdyLoaded;
         }
 
         #region Metody zwykłe
 
         /// <summary>
-        /// Rebuilds the grid's source from _delegacje on every call: an empty or blank filter shows
+        /// Rebuilds the grid's source from _wnioskiKadrowe on every call: an empty or blank filter shows
         /// all requests, otherwise only those whose type name contains the filter text, ignoring
         /// case; either way newest DataUtworzenia first.
         /// </summary>
@@ -47,12 +47,12 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
 
             if (string.IsNullOrWhiteSpace(fraza))
             {
-                _widok.ItemsSource = new ObservableCollection<WniosekKadrowy>(_delegacje.OrderByDescending(item => item.DataUtworzenia));
+                _widok.ItemsSource = new ObservableCollection<WniosekKadrowy>(_wnioskiKadrowe.OrderByDescending(item => item.DataUtworzenia));
             }
             else
             {
                 _widok.ItemsSource = new ObservableCollection<WniosekKadrowy>(
-                    _delegacje
+                    _wnioskiKadrowe
                         .Where(item => item.NazwaRodzaju.ToUpperInvariant().Contains(fraza))
                         .OrderByDescending(item => item.DataUtworzenia));
             }
@@ -224,7 +224,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
                 {
                     // Cleared before the call, so a failed or empty response leaves an empty list
                     // rather than stale rows.
-                    _delegacje.Clear();
+                    _wnioskiKadrowe.Clear();
 
                     var klient = new KlientWCF();
 
@@ -237,7 +237,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
                         if (odpowiedz.WnioskiKadrowe != null)
                         {
                             foreach (var item in odpowiedz.WnioskiKadrowe)
-                                _delegacje.Add(item);
+                                _wnioskiKadrowe.Add(item);
                         }
                         else
                         {

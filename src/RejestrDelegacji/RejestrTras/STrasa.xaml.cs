@@ -124,20 +124,20 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
           // the page goes back.
           if (_trasa.RodzajEdycji == RodzajeEdycji.Dodawanie)
           {
-            var odpowiedzUslugiDodajDelegacje = await usluga.DodajTraseAsync(Aplikacja.KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new DodajTraseZadanie() { Trasa = _trasa });
-            if (odpowiedzUslugiDodajDelegacje != null && odpowiedzUslugiDodajDelegacje.Komunikaty != null && odpowiedzUslugiDodajDelegacje.Komunikaty.Count > 0 && odpowiedzUslugiDodajDelegacje.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+            var odpowiedzUslugiDodajTrase = await usluga.DodajTraseAsync(Aplikacja.KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new DodajTraseZadanie() { Trasa = _trasa });
+            if (odpowiedzUslugiDodajTrase != null && odpowiedzUslugiDodajTrase.Komunikaty != null && odpowiedzUslugiDodajTrase.Komunikaty.Count > 0 && odpowiedzUslugiDodajTrase.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
             {
-              _notyfikacja.WyswietlKomunikat(odpowiedzUslugiDodajDelegacje.Komunikaty[0], 3000);
+              _notyfikacja.WyswietlKomunikat(odpowiedzUslugiDodajTrase.Komunikaty[0], 3000);
               return;
             }
             if (this.Frame.CanGoBack) this.Frame.GoBack();
           }
           else if(_trasa.RodzajEdycji == RodzajeEdycji.Edycja)
           {
-            var odpowiedzUslugiDodajDelegacje = await usluga.ModyfikujTraseAsync(Aplikacja.KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new ModyfikujTraseZadanie() { Trasa = _trasa });
-            if (odpowiedzUslugiDodajDelegacje != null && odpowiedzUslugiDodajDelegacje.Komunikaty != null && odpowiedzUslugiDodajDelegacje.Komunikaty.Count > 0 && odpowiedzUslugiDodajDelegacje.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
+            var odpowiedzUslugiModyfikujTrase = await usluga.ModyfikujTraseAsync(Aplikacja.KlientUslugiPortaluPracownika20.KlientWCF.GidSesji, new ModyfikujTraseZadanie() { Trasa = _trasa });
+            if (odpowiedzUslugiModyfikujTrase != null && odpowiedzUslugiModyfikujTrase.Komunikaty != null && odpowiedzUslugiModyfikujTrase.Komunikaty.Count > 0 && odpowiedzUslugiModyfikujTrase.Komunikaty[0].Rodzaj != RodzajeKomunikatu.Ok)
             {
-              _notyfikacja.WyswietlKomunikat(odpowiedzUslugiDodajDelegacje.Komunikaty[0], 3000);
+              _notyfikacja.WyswietlKomunikat(odpowiedzUslugiModyfikujTrase.Komunikaty[0], 3000);
               return;
             }
             if (this.Frame.CanGoBack) this.Frame.GoBack();
