@@ -43,8 +43,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
             if(this._czyTrwaOdswiezanie==true) return;
             try
             {
-                KlientWCF zaleznosc=new ();
-                DajNowaTraseOdpowiedz? odpowiedz=await zaleznosc.DajNowaTraseAsync(KlientWCF.GidSesji,new DajNowaTraseZadanie());
+                KlientWCF klient=new ();
+                DajNowaTraseOdpowiedz? odpowiedz=await klient.DajNowaTraseAsync(KlientWCF.GidSesji,new DajNowaTraseZadanie());
                 if(odpowiedz is not null)
                 {
                     if(odpowiedz.Trasa is not null)
@@ -91,8 +91,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
             if(this._widok.SelectedItem is not ElementWidokuTras element) return;
             try
             {
-                KlientWCF zaleznosc=new ();
-                DajPojedynczaTraseOdpowiedz? odpowiedz=await zaleznosc.DajPojedynczaTraseAsync(KlientWCF.GidSesji,new DajPojedynczaTraseZadanie() { Gid=element.Gid });
+                KlientWCF klient=new ();
+                DajPojedynczaTraseOdpowiedz? odpowiedz=await klient.DajPojedynczaTraseAsync(KlientWCF.GidSesji,new DajPojedynczaTraseZadanie() { Gid=element.Gid });
                 if(odpowiedz is not null)
                 {
                     if(odpowiedz.Trasa is not null)
@@ -127,8 +127,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
             try
             {
                 this._trasy.Clear();
-                KlientWCF zaleznosc=new ();
-                DajTrasyOdpowiedz? odpowiedz=await zaleznosc.DajWidokTrasAsync(KlientWCF.GidSesji,new DajTrasyZadanie());
+                KlientWCF klient=new ();
+                DajTrasyOdpowiedz? odpowiedz=await klient.DajWidokTrasAsync(KlientWCF.GidSesji,new DajTrasyZadanie());
                 if(odpowiedz is not null)
                 {
                     if(odpowiedz.ElementyWidokuTras is not null)
@@ -175,8 +175,8 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrTras
                 if(wynik==ContentDialogResult.Primary)
                 {
                     UsunTraseOdpowiedz? odpowiedz;
-                    KlientWCF zaleznosc=new ();
-                    odpowiedz=await zaleznosc.UsunTraseAsync(KlientWCF.GidSesji,new UsunTraseZadanie() { Gid=element.Gid });
+                    KlientWCF klient=new ();
+                    odpowiedz=await klient.UsunTraseAsync(KlientWCF.GidSesji,new UsunTraseZadanie() { Gid=element.Gid });
                     if(odpowiedz is not null)
                     {
                         // Refresh first and show the server message afterwards, so a notification
