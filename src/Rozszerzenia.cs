@@ -378,7 +378,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja
                 // TotalHours is truncated so that the minutes come only from the "mm" part: 90
                 // minutes gives "1" + ":30". The backslash makes the separator a literal in the
                 // custom TimeSpan format.
-                return (pCzas < TimeSpan.Zero ? "-" : "") + Math.Abs(Math.Truncate(pCzas.TotalHours)).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture); ;
+                return (pCzas < TimeSpan.Zero ? "-" : "") + Math.Abs(Math.Truncate(pCzas.TotalHours)).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture);
             }
         }
 
@@ -395,7 +395,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja
             }
             else
             {
-                return (pCzas.Value < TimeSpan.Zero ? "-" : "") + Math.Abs(Math.Truncate(pCzas.Value.TotalHours)).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.Value.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture); ;
+                return (pCzas.Value < TimeSpan.Zero ? "-" : "") + Math.Abs(Math.Truncate(pCzas.Value.TotalHours)).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.Value.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture);
             }
         }
 
@@ -420,7 +420,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja
             }
             else
             {
-                return Math.Truncate(pCzas.TotalHours).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture); ;
+                return Math.Truncate(pCzas.TotalHours).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture);
             }
         }
 
@@ -449,7 +449,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja
             }
             else
             {
-                return Math.Truncate(pCzas.Value.TotalHours).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.Value.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture); ;
+                return Math.Truncate(pCzas.Value.TotalHours).ToString(System.Globalization.CultureInfo.InvariantCulture).Trim() + pCzas.Value.ToString(@"\" + pSeparatorCzasu.ToString() + "mm", CultureInfo.InvariantCulture);
             }
         }
 

@@ -268,13 +268,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Solbenia
         /// </summary>
         private void SterujUI()
         {
-            _nadgodziny50.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
-            _nadgodziny75.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
-            _nadgodziny75Dod.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
-            _nadgodziny100.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
-            _nadgodziny100Tyg.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
-            _noc.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
-            _norma.IsReadOnly = (_czyManual.IsChecked == true ? false : true); ;
+            _nadgodziny50.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
+            _nadgodziny75.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
+            _nadgodziny75Dod.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
+            _nadgodziny100.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
+            _nadgodziny100Tyg.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
+            _noc.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
+            _norma.IsReadOnly = (_czyManual.IsChecked == true ? false : true);
 
         }
         #endregion Wykonanie operacji
