@@ -35,9 +35,9 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
         #region Metody zwykłe
 
         /// <summary>
-        /// Rebuilds the grid's source from _wnioskiKadrowe on every call: an empty or blank filter shows
-        /// all requests, otherwise only those whose type name contains the filter text, ignoring
-        /// case; either way newest DataUtworzenia first.
+        /// Rebuilds the grid's source from _wnioskiKadrowe on every call: an empty or blank filter
+        /// shows all requests, otherwise only those whose type name contains the filter text,
+        /// ignoring case; either way newest DataUtworzenia first.
         /// </summary>
         private void AktualizujWidok()
         {
