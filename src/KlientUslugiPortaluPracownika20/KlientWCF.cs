@@ -93,11 +93,20 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.KlientUslugiPortaluPracownik
         /// <returns></returns>
         public static async Task Wyloguj()
         {
-            // Only clears local state; the service is not called, so the session ends on the
-            // client side only.
+            // Local state is cleared before the service is told, so it does not depend on that
+            // call, whose failure is ignored.
+            var vGidSesji = _gidSesji;
             _gidSesji = Guid.Empty;
             _opisUzytkownika = string.Empty;
             ZerujModuly();
+
+            try
+            {
+                await new KlientWCF().WylogujAsync(vGidSesji);
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>
