@@ -67,6 +67,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrBezpieczenstwa {
           SterujUI();
         }
         // Przypisania do kontrolek w bardziej suchej części bez rozgałęzień.
+        _login.Text = ApplicationData.Current.LocalSettings.Values["OstatniUzytkownik"] as string ?? String.Empty;
         if(String.IsNullOrEmpty(_login.Text) == false) {
           _haslo.Focus(FocusState.Programmatic);
           _haslo.SelectAll();
@@ -160,6 +161,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrBezpieczenstwa {
           } else {
             // Czyszczenie stosu i pozostadnie na bieżącej stronie.
             App.RamkaGlowna.BackStack.Clear();
+            _notyfikacja.WyswietlOstrzezenie(KlientWCF.OstatniBladLogowania,3000);
           }
         } catch(FaultException<Komunikat> blad) {
           _notyfikacja.WyswietlBlad(blad,3000);
