@@ -69,7 +69,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Kontrolki
                     };
                     KlientWCF klientWCF = new KlientWCF();
 
-                    OpiszKodOdpowiedz odpowiedz = await klientWCF.OpiszKodNowyAsync(KlientWCF.GidSesji, zadanie);
+                    OpiszKodOdpowiedz odpowiedz = await klientWCF.OpiszProjektAsync(KlientWCF.GidSesji, zadanie);
                     if (odpowiedz == null)
                     {
                         // A read-only field keeps its code even when the service does not know it.
