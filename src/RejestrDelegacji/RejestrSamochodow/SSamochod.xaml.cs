@@ -54,14 +54,13 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrDelegacji.RejestrSamo
 
         public bool Kontroluj()
         {
-            // Whitespace-only registration numbers are rejected, but the name check below uses
-            // IsNullOrEmpty, so a name of spaces passes.
+            // A registration number or name of only spaces counts as missing.
             if(String.IsNullOrWhiteSpace(this._samochod.NumerRejestracyjny) == true)
             {
                 this._notyfikacja.WyswietlOstrzezenie("Nie określono numeru rejestracyjnego samochodu", 3000);
                 return false;
             }
-            else if(String.IsNullOrEmpty(this._samochod.Nazwa) == true)
+            else if(String.IsNullOrWhiteSpace(this._samochod.Nazwa) == true)
             {
                 this._notyfikacja.WyswietlOstrzezenie("Nie określono nazwy samochodu", 3000);
                 return false;
