@@ -184,9 +184,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RejestrWnioskowKadrowych
 
                             await OdswiezAsync();
 
-                            // Unlike the other paths, wynik is not null-checked here, so a null
-                            // result ends up in the catch and is shown as an error.
-                            if (wynik.Komunikaty.Count > 0)
+                            if (wynik != null && wynik.Komunikaty.Count > 0)
                                 _notyfikacja.WyswietlKomunikat(wynik.Komunikaty[0], pCzas: 3000);
                         }
                         else
