@@ -261,6 +261,10 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.RCP.RejestrWnioskowRCP
                         }
                     }
                 }
+                catch (Exception ex)
+                {
+                    _notyfikacja.WyswietlBlad(ex, 3000);
+                }
                 finally
                 {
                     // Runs even if the service call throws, so the visible sections always follow
