@@ -20,5 +20,15 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.Testy
             var odpowiedz = (HelloOdpowiedz)new DataContractSerializer(typeof(HelloOdpowiedz)).ReadObject(czytnik);
             Assert.Equal("Portal", odpowiedz.LogoNapis);
         }
+
+        [Fact]
+        public void PrawoUsuwaniaNieDajeInnychPraw()
+        {
+            const string xml = "<DajNadgodzineOdpowiedz xmlns=\"http://schemas.datacontract.org/2004/07/Bralerio.Fundament.RejestrNadgodzin\">"
+                + "<RodzajEdycji>Edycja Usuwanie</RodzajEdycji></DajNadgodzineOdpowiedz>";
+            using var czytnik = XmlReader.Create(new StringReader(xml));
+            var odpowiedz = (DajNadgodzineOdpowiedz)new DataContractSerializer(typeof(DajNadgodzineOdpowiedz)).ReadObject(czytnik);
+            Assert.False(odpowiedz.RodzajEdycji.HasFlag(RodzajeEdycji.Dodawanie));
+        }
     }
 }

@@ -11,7 +11,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20 {
         Pobrany = 1,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Usuniety = -1,
+        Usuniety = 8,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Zarchiwizowany = 16,

@@ -104,7 +104,7 @@ namespace Bralerio.UWP.PortalPracownika20.Aplikacja.UslugaPP20 {
         Przywracanie = 8,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Usuwanie = -1,
+        Usuwanie = 32,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
